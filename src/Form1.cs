@@ -451,6 +451,10 @@ namespace CoA_Builder {
 				default:
 					return;
 			}
+			// Pattern group 3 is "(Unused)" and has no patterns, so its section is left blank.
+			if (!m_patterns.ContainsKey(pattGroup)) {
+				return;
+			}
 			patternBmp = new Wellevio.UnsafeBitmap(m_patterns[pattGroup][pattern1]);
 			emblemBmp = m_emblems[emblem];
 
@@ -545,7 +549,7 @@ namespace CoA_Builder {
 
 		private void cbL1PatternGroup_SelectedIndexChanged(object sender, EventArgs e) {
 			// Index 3 has no entry in m_patterns. Returning here leaves the old pattern list in
-			// place instead of throwing a KeyNotFoundException.
+			// place, and DrawLayer leaves a section with this group blank.
 			if (cbL1PatternGroup.SelectedIndex == 3)
 				return;
 
