@@ -27,7 +27,7 @@ namespace CoA_Builder.Tests {
 		}
 
 		static string Output(Form1 form) {
-			return Find<TextBox>(form, "tbOutput").Text;
+			return Find<TextBox>(form, "tbOutput").Text.Replace("\r\n", "\n");
 		}
 
 		static Color Pixel(Form1 form, int x, int y) {
@@ -51,7 +51,7 @@ namespace CoA_Builder.Tests {
 				Assert.Equal("Party Triangle", Find<ComboBox>(form, "cbTemplate").Text);
 				string expected = "    coat_of_arms = {\n        template = 4\n" + Layer(0, 3, 1, 11, 1, 0) + Layer(0, 3, 1, 11, 1, 0) +
 					Layer(1, 4, 0, 11, 1, 11) + "    }";
-				Assert.Equal(expected, Output(form).Replace("\r\n", "\n"));
+				Assert.Equal(expected, Output(form));
 				foreach (Point p in new[] { new Point(10, 10), new Point(70, 10), new Point(40, 70) }) {
 					AssertColour(Argent, Pixel(form, p.X, p.Y));
 				}
@@ -106,7 +106,7 @@ namespace CoA_Builder.Tests {
 				Assert.Equal(count, patterns.Items.Count);
 				Assert.Equal(0, patterns.SelectedIndex);
 				Assert.StartsWith("    coat_of_arms = {\n        template = 4\n" + Layer(group, 0, 1, 11, 1, 0),
-					Output(form).Replace("\r\n", "\n"));
+					Output(form));
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace CoA_Builder.Tests {
 
 				// The colours are written fore, back, fore2: Colour 2, Colour 1, Colour 3.
 				Assert.Equal("    coat_of_arms = {\n        template = 0\n" + Layer(0, 7, 12, 5, 3, 9) + "    }",
-					Output(form).Replace("\r\n", "\n"));
+					Output(form));
 				for (int y = 0; y < 84; y += 83) {
 					for (int x = 0; x < 80; x += 79) {
 						AssertColour(Gules, Pixel(form, x, y));
@@ -140,7 +140,7 @@ namespace CoA_Builder.Tests {
 				Clipboard.Clear();
 				Find<Button>(form, "btnCopy").PerformClick();
 
-				Assert.Equal(Output(form), Clipboard.GetText());
+				Assert.Equal(Find<TextBox>(form, "tbOutput").Text, Clipboard.GetText());
 			}
 		}
 
@@ -151,7 +151,7 @@ namespace CoA_Builder.Tests {
 				Select(form, "cbL1PatternGroup", 3);
 				Select(form, "cbL1Emblem", 2);
 
-				Assert.Contains(Layer(3, 3, 2, 11, 1, 0), Output(form).Replace("\r\n", "\n"));
+				Assert.Contains(Layer(3, 3, 2, 11, 1, 0), Output(form));
 				Assert.Equal(0, Pixel(form, 10, 10).A);
 				AssertColour(Gules, Pixel(form, 70, 10));
 				AssertColour(Argent, Pixel(form, 40, 70));
