@@ -188,6 +188,7 @@ namespace CoA_Builder {
 			// 
 			// cbL1Pattern
 			// 
+			this.cbL1Pattern.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL1Pattern.FormattingEnabled = true;
 			this.cbL1Pattern.Location = new System.Drawing.Point(88, 33);
 			this.cbL1Pattern.Name = "cbL1Pattern";
@@ -197,6 +198,7 @@ namespace CoA_Builder {
 			// 
 			// cbL1PatternGroup
 			// 
+			this.cbL1PatternGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL1PatternGroup.FormattingEnabled = true;
 			this.cbL1PatternGroup.Items.AddRange(new object[] {
             "1",
@@ -212,6 +214,7 @@ namespace CoA_Builder {
 			// 
 			// cbL1ForeColour2
 			// 
+			this.cbL1ForeColour2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL1ForeColour2.FormattingEnabled = true;
 			this.cbL1ForeColour2.Items.AddRange(new object[] {
             "Or",
@@ -237,6 +240,7 @@ namespace CoA_Builder {
 			// 
 			// cbL1ForeColour
 			// 
+			this.cbL1ForeColour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL1ForeColour.FormattingEnabled = true;
 			this.cbL1ForeColour.Items.AddRange(new object[] {
             "Or",
@@ -262,6 +266,7 @@ namespace CoA_Builder {
 			// 
 			// cbL1BackColour
 			// 
+			this.cbL1BackColour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL1BackColour.FormattingEnabled = true;
 			this.cbL1BackColour.Items.AddRange(new object[] {
             "Or",
@@ -287,6 +292,7 @@ namespace CoA_Builder {
 			// 
 			// cbL1Emblem
 			// 
+			this.cbL1Emblem.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL1Emblem.FormattingEnabled = true;
 			this.cbL1Emblem.Items.AddRange(new object[] {
             "None",
@@ -364,6 +370,7 @@ namespace CoA_Builder {
 			// 
 			// cbL2PatternGroup
 			// 
+			this.cbL2PatternGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL2PatternGroup.FormattingEnabled = true;
 			this.cbL2PatternGroup.Items.AddRange(new object[] {
             "1",
@@ -379,6 +386,7 @@ namespace CoA_Builder {
 			// 
 			// cbL2BackColour
 			// 
+			this.cbL2BackColour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL2BackColour.FormattingEnabled = true;
 			this.cbL2BackColour.Items.AddRange(new object[] {
             "Or",
@@ -414,6 +422,7 @@ namespace CoA_Builder {
 			// 
 			// cbL2Pattern
 			// 
+			this.cbL2Pattern.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL2Pattern.FormattingEnabled = true;
 			this.cbL2Pattern.Location = new System.Drawing.Point(88, 33);
 			this.cbL2Pattern.Name = "cbL2Pattern";
@@ -423,6 +432,7 @@ namespace CoA_Builder {
 			// 
 			// cbL2Emblem
 			// 
+			this.cbL2Emblem.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL2Emblem.FormattingEnabled = true;
 			this.cbL2Emblem.Items.AddRange(new object[] {
             "None",
@@ -478,6 +488,7 @@ namespace CoA_Builder {
 			// 
 			// cbL2ForeColour2
 			// 
+			this.cbL2ForeColour2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL2ForeColour2.FormattingEnabled = true;
 			this.cbL2ForeColour2.Items.AddRange(new object[] {
             "Or",
@@ -503,6 +514,7 @@ namespace CoA_Builder {
 			// 
 			// cbL2ForeColour
 			// 
+			this.cbL2ForeColour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL2ForeColour.FormattingEnabled = true;
 			this.cbL2ForeColour.Items.AddRange(new object[] {
             "Or",
@@ -579,6 +591,7 @@ namespace CoA_Builder {
 			// 
 			// cbL3PatternGroup
 			// 
+			this.cbL3PatternGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL3PatternGroup.FormattingEnabled = true;
 			this.cbL3PatternGroup.Items.AddRange(new object[] {
             "1",
@@ -604,6 +617,7 @@ namespace CoA_Builder {
 			// 
 			// cbL3ForeColour2
 			// 
+			this.cbL3ForeColour2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL3ForeColour2.FormattingEnabled = true;
 			this.cbL3ForeColour2.Items.AddRange(new object[] {
             "Or",
@@ -629,6 +643,7 @@ namespace CoA_Builder {
 			// 
 			// cbL3ForeColour
 			// 
+			this.cbL3ForeColour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL3ForeColour.FormattingEnabled = true;
 			this.cbL3ForeColour.Items.AddRange(new object[] {
             "Or",
@@ -654,6 +669,7 @@ namespace CoA_Builder {
 			// 
 			// cbL3Pattern
 			// 
+			this.cbL3Pattern.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL3Pattern.FormattingEnabled = true;
 			this.cbL3Pattern.Location = new System.Drawing.Point(88, 33);
 			this.cbL3Pattern.Name = "cbL3Pattern";
@@ -683,6 +699,7 @@ namespace CoA_Builder {
 			// 
 			// cbL3Emblem
 			// 
+			this.cbL3Emblem.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL3Emblem.FormattingEnabled = true;
 			this.cbL3Emblem.Items.AddRange(new object[] {
             "None",
@@ -728,6 +745,7 @@ namespace CoA_Builder {
 			// 
 			// cbL3BackColour
 			// 
+			this.cbL3BackColour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL3BackColour.FormattingEnabled = true;
 			this.cbL3BackColour.Items.AddRange(new object[] {
             "Or",
@@ -794,6 +812,7 @@ namespace CoA_Builder {
 			// 
 			// cbL4PatternGroup
 			// 
+			this.cbL4PatternGroup.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL4PatternGroup.FormattingEnabled = true;
 			this.cbL4PatternGroup.Items.AddRange(new object[] {
             "1",
@@ -819,6 +838,7 @@ namespace CoA_Builder {
 			// 
 			// cbL4Pattern
 			// 
+			this.cbL4Pattern.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL4Pattern.FormattingEnabled = true;
 			this.cbL4Pattern.Location = new System.Drawing.Point(89, 33);
 			this.cbL4Pattern.Name = "cbL4Pattern";
@@ -838,6 +858,7 @@ namespace CoA_Builder {
 			// 
 			// cbL4ForeColour2
 			// 
+			this.cbL4ForeColour2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL4ForeColour2.FormattingEnabled = true;
 			this.cbL4ForeColour2.Items.AddRange(new object[] {
             "Or",
@@ -863,6 +884,7 @@ namespace CoA_Builder {
 			// 
 			// cbL4ForeColour
 			// 
+			this.cbL4ForeColour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL4ForeColour.FormattingEnabled = true;
 			this.cbL4ForeColour.Items.AddRange(new object[] {
             "Or",
@@ -888,6 +910,7 @@ namespace CoA_Builder {
 			// 
 			// cbL4Emblem
 			// 
+			this.cbL4Emblem.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL4Emblem.FormattingEnabled = true;
 			this.cbL4Emblem.Items.AddRange(new object[] {
             "None",
@@ -933,6 +956,7 @@ namespace CoA_Builder {
 			// 
 			// cbL4BackColour
 			// 
+			this.cbL4BackColour.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbL4BackColour.FormattingEnabled = true;
 			this.cbL4BackColour.Items.AddRange(new object[] {
             "Or",
@@ -977,6 +1001,7 @@ namespace CoA_Builder {
 			// 
 			// cbTemplate
 			// 
+			this.cbTemplate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbTemplate.FormattingEnabled = true;
 			this.cbTemplate.Items.AddRange(new object[] {
             "Plain",

@@ -228,6 +228,7 @@ namespace CoA_Builder {
 			}
 			m_patterns.Add(0, pattern);
 
+			src.Dispose();
 			src = DevIL.DevIL.LoadBitmap(@"graphics/pattern2.tga");
 			pattern = new List<Bitmap>();
 
@@ -245,6 +246,7 @@ namespace CoA_Builder {
 			}
 			m_patterns.Add(1, pattern);
 
+			src.Dispose();
 			src = DevIL.DevIL.LoadBitmap(@"graphics/pattern3.tga");
 			pattern = new List<Bitmap>();
 
@@ -262,6 +264,7 @@ namespace CoA_Builder {
 			}
 			m_patterns.Add(2, pattern);
 
+			src.Dispose();
 			src = DevIL.DevIL.LoadBitmap(@"graphics/pattern4.tga");
 			pattern = new List<Bitmap>();
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -70,7 +71,7 @@ namespace CoA_Builder
                     List<XElement> layer = l[x].Elements("layer").ToList();
                     // Only the first layer's emblemscale is used; it sets one emblem size per
                     // template, e.g. scale 0.5 gives 40x42.
-                    double scale = double.Parse(layer[0].Element("emblemscale").Value);
+                    double scale = double.Parse(layer[0].Element("emblemscale").Value, CultureInfo.InvariantCulture);
                     // EmblemSize and EmblemPosition are added once per template in the same order
                     // as Masks, so all three lists share an index.
                     EmblemSize.Add(new Size((int)(m_size.Width * scale), (int)(m_size.Height * scale)));
@@ -91,9 +92,9 @@ namespace CoA_Builder
                         Point p = new Point();
                         // emblemx and emblemy are fractions of the 80x84 cell, truncated to whole
                         // pixels: 0.25 gives X = 20.
-                        scale = double.Parse(e.Element("emblemx").Value);
+                        scale = double.Parse(e.Element("emblemx").Value, CultureInfo.InvariantCulture);
                         p.X = (int)(m_size.Width * scale);
-                        scale = double.Parse(e.Element("emblemy").Value);
+                        scale = double.Parse(e.Element("emblemy").Value, CultureInfo.InvariantCulture);
                         p.Y = (int)(m_size.Height * scale);
 
                         // One position per layer, in layer order, matching t.Tiles.
@@ -152,6 +153,7 @@ namespace CoA_Builder
 
                     g.Dispose();
                 }
+                master_emblem.Dispose();
 
                 foreach (XElement e in l[2].Elements("name"))
                 {
@@ -202,6 +204,7 @@ namespace CoA_Builder
                             g.Dispose();
                         }
                     }
+                    master.Dispose();
 
                     Patterns.Add(p);
                 }

@@ -132,6 +132,20 @@ namespace CoA_Builder.Tests {
 		}
 
 		[Fact]
+		public void TypingIntoAChoiceKeepsItsSelection() {
+			using (Form1 form = NewForm()) {
+				ComboBox colour = Find<ComboBox>(form, "cbL1BackColour");
+				Message typed = Message.Create(colour.Handle, 0x102 /* WM_CHAR */, (IntPtr)'x', IntPtr.Zero);
+				typeof(ComboBox).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+					.Invoke(colour, new object[] { typed });
+				Select(form, "cbL1ForeColour", 5);
+
+				Assert.Contains(Layer(0, 3, 1, 5, 1, 0), Output(form));
+				AssertColour(Argent, Pixel(form, 10, 10));
+			}
+		}
+
+		[Fact]
 		public void CopyPutsTheOutputOnTheClipboard() {
 			using (Form1 form = NewForm()) {
 				Select(form, "cbL2Emblem", 4);

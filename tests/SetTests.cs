@@ -49,6 +49,20 @@ namespace CoA_Builder.Tests {
 		}
 
 		[Fact]
+		public void FractionsReadTheSameWhereTheLocaleUsesADecimalComma() {
+			System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+			System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+			try {
+				Set set = new Set(Example());
+				Assert.True(set.LoadSet());
+				Assert.Equal(new System.Drawing.Size(40, 42), set.EmblemSize[1]);
+				Assert.Equal(new[] { new System.Drawing.Point(20, 6), new System.Drawing.Point(20, 36) }, set.EmblemPosition[1]);
+			} finally {
+				System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+			}
+		}
+
+		[Fact]
 		public void ErrorsAreReportedAndLeaveTheSetUnloaded() {
 			string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 			Directory.CreateDirectory(dir);
