@@ -401,7 +401,7 @@ namespace CoA_Builder {
 			byte[] foreColour2 = new byte[3];
 			byte[] finalColour;
 			Wellevio.PixelData layermask, pattern;
-			int pattGroup = 0, pattern1 = 0, emblem = 0;
+			int pattGroup = 0, pattIndex = 0, emblem = 0;
 			// The mask is looked up by template and then by layer index. DrawLayer must only be
 			// called with layer indices that the template's mask list holds: one for Plain, two
 			// for Fess or Pale, four for Cross and three for Triangle.
@@ -412,7 +412,7 @@ namespace CoA_Builder {
 			int bpp;
 			Image emblemBmp;
 			Graphics g = Graphics.FromImage(img);
-			int max = 0, may = 0;
+			int y = 0, x = 0;
 			Size size = m_emblemSize[cbTemplate.SelectedIndex];
 			// The emblem position and size both come from the template, so every template key
 			// needs a matching entry in m_emblemSize and m_emblemPosition.
@@ -421,7 +421,7 @@ namespace CoA_Builder {
 			switch (layer) {
 				case 0:
 					pattGroup = cbL1PatternGroup.SelectedIndex;
-					pattern1 = cbL1Pattern.SelectedIndex;
+					pattIndex = cbL1Pattern.SelectedIndex;
 					emblem = cbL1Emblem.SelectedIndex;
 					backColour = m_christianColours[cbL1BackColour.SelectedIndex];
 					foreColour1 = m_christianColours[cbL1ForeColour.SelectedIndex];
@@ -429,7 +429,7 @@ namespace CoA_Builder {
 					break;
 				case 1:
 					pattGroup = cbL2PatternGroup.SelectedIndex;
-					pattern1 = cbL2Pattern.SelectedIndex;
+					pattIndex = cbL2Pattern.SelectedIndex;
 					emblem = cbL2Emblem.SelectedIndex;
 					backColour = m_christianColours[cbL2BackColour.SelectedIndex];
 					foreColour1 = m_christianColours[cbL2ForeColour.SelectedIndex];
@@ -437,7 +437,7 @@ namespace CoA_Builder {
 					break;
 				case 2:
 					pattGroup = cbL3PatternGroup.SelectedIndex;
-					pattern1 = cbL3Pattern.SelectedIndex;
+					pattIndex = cbL3Pattern.SelectedIndex;
 					emblem = cbL3Emblem.SelectedIndex;
 					backColour = m_christianColours[cbL3BackColour.SelectedIndex];
 					foreColour1 = m_christianColours[cbL3ForeColour.SelectedIndex];
@@ -445,7 +445,7 @@ namespace CoA_Builder {
 					break;
 				case 3:
 					pattGroup = cbL4PatternGroup.SelectedIndex;
-					pattern1 = cbL4Pattern.SelectedIndex;
+					pattIndex = cbL4Pattern.SelectedIndex;
 					emblem = cbL4Emblem.SelectedIndex;
 					backColour = m_christianColours[cbL4BackColour.SelectedIndex];
 					foreColour1 = m_christianColours[cbL4ForeColour.SelectedIndex];
@@ -458,7 +458,7 @@ namespace CoA_Builder {
 			if (!m_patterns.ContainsKey(pattGroup)) {
 				return;
 			}
-			patternBmp = new Wellevio.UnsafeBitmap(m_patterns[pattGroup][pattern1]);
+			patternBmp = new Wellevio.UnsafeBitmap(m_patterns[pattGroup][pattIndex]);
 			emblemBmp = m_emblems[emblem];
 
 			g.Clear(Color.Black);
@@ -471,51 +471,51 @@ namespace CoA_Builder {
 			// byte 3 is alpha.
 			bpp = 4;
 			finalColour = new byte[3];
-			for (max = 0; max < m_size.Height; max++) {
+			for (y = 0; y < m_size.Height; y++) {
 				// Rows are located through Stride rather than width times 4, because the locked
 				// buffer's row length is taken from the bitmap data rather than computed.
-				lRow = (byte*)layerData.Scan0 + (max * layerData.Stride);
-				for (may = 0; may < m_size.Width; may++) {
-					layermask = maskBmp.GetPixel(may, max);
+				lRow = (byte*)layerData.Scan0 + (y * layerData.Stride);
+				for (x = 0; x < m_size.Width; x++) {
+					layermask = maskBmp.GetPixel(x, y);
 					// Only the mask's red channel decides coverage, and any non-zero value counts
 					// as inside for the colour blending.
 					if (layermask.Red > 0) {
-						pattern = patternBmp.GetPixel(may, max);
+						pattern = patternBmp.GetPixel(x, y);
 
 						// Each pattern channel is a weight from 0 to 255 scaled to 0..1. A value
 						// of 0 leaves the pixel untouched, and 255 replaces it with the chosen
 						// colour.
 						if (pattern.Green > 0) {
-							finalColour[0] = *(lRow + may * bpp + 0);
-							finalColour[1] = *(lRow + may * bpp + 1);
-							finalColour[2] = *(lRow + may * bpp + 2);
+							finalColour[0] = *(lRow + x * bpp + 0);
+							finalColour[1] = *(lRow + x * bpp + 1);
+							finalColour[2] = *(lRow + x * bpp + 2);
 							byte[] dest = BlendColours(backColour, finalColour, (pattern.Green / 255f));
-							*(lRow + (may * bpp) + 0) = dest[0];
-							*(lRow + (may * bpp) + 1) = dest[1];
-							*(lRow + (may * bpp) + 2) = dest[2];
+							*(lRow + (x * bpp) + 0) = dest[0];
+							*(lRow + (x * bpp) + 1) = dest[1];
+							*(lRow + (x * bpp) + 2) = dest[2];
 						}
 
 						if (pattern.Red > 0) {
-							finalColour[0] = *(lRow + may * bpp + 0);
-							finalColour[1] = *(lRow + may * bpp + 1);
-							finalColour[2] = *(lRow + may * bpp + 2);
+							finalColour[0] = *(lRow + x * bpp + 0);
+							finalColour[1] = *(lRow + x * bpp + 1);
+							finalColour[2] = *(lRow + x * bpp + 2);
 							byte[] dest = BlendColours(foreColour1, finalColour, (pattern.Red / 255f));
-							*(lRow + (may * bpp) + 0) = dest[0];
-							*(lRow + (may * bpp) + 1) = dest[1];
-							*(lRow + (may * bpp) + 2) = dest[2];
+							*(lRow + (x * bpp) + 0) = dest[0];
+							*(lRow + (x * bpp) + 1) = dest[1];
+							*(lRow + (x * bpp) + 2) = dest[2];
 						}
 
 						if (pattern.Blue > 0) {
-							finalColour[0] = *(lRow + may * bpp + 0);
-							finalColour[1] = *(lRow + may * bpp + 1);
-							finalColour[2] = *(lRow + may * bpp + 2);
+							finalColour[0] = *(lRow + x * bpp + 0);
+							finalColour[1] = *(lRow + x * bpp + 1);
+							finalColour[2] = *(lRow + x * bpp + 2);
 							byte[] dest = BlendColours(foreColour2, finalColour, (pattern.Blue / 255f));
-							*(lRow + (may * bpp) + 0) = dest[0];
-							*(lRow + (may * bpp) + 1) = dest[1];
-							*(lRow + (may * bpp) + 2) = dest[2];
+							*(lRow + (x * bpp) + 0) = dest[0];
+							*(lRow + (x * bpp) + 1) = dest[1];
+							*(lRow + (x * bpp) + 2) = dest[2];
 						}
 					}
-					*(lRow + may * bpp + 3) = layermask.Red;
+					*(lRow + x * bpp + 3) = layermask.Red;
 				}
 			}
 
