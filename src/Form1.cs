@@ -151,7 +151,7 @@ namespace CoA_Builder {
 			for (int i = 0; i < 25; i++) {
 				temp = new Bitmap(80, 84);
 				Graphics g = Graphics.FromImage(temp);
-				g.DrawImage(src, new Rectangle(0, 0, 80, 84), new Rectangle((int)(i * 80), 0, 80, 84), GraphicsUnit.Pixel);
+				g.DrawImage(src, new Rectangle(0, 0, 80, 84), new Rectangle(i * 80, 0, 80, 84), GraphicsUnit.Pixel);
 				m_emblems.Add(temp);
 				g.Dispose();
 			}
@@ -221,7 +221,7 @@ namespace CoA_Builder {
 					}
 					temp = new Bitmap(80, 84);
 					g = Graphics.FromImage(temp);
-					g.DrawImage(src, new Rectangle(0, 0, 80, 84), new Rectangle((int)(j * 80), (int)(i * 84), 80, 84), GraphicsUnit.Pixel);
+					g.DrawImage(src, new Rectangle(0, 0, 80, 84), new Rectangle(j * 80, i * 84, 80, 84), GraphicsUnit.Pixel);
 					pattern.Add(temp);
 					g.Dispose();
 				}
@@ -239,7 +239,7 @@ namespace CoA_Builder {
 					}
 					temp = new Bitmap(80, 84);
 					g = Graphics.FromImage(temp);
-					g.DrawImage(src, new Rectangle(0, 0, 80, 84), new Rectangle((int)(j * 80), (int)(i * 84), 80, 84), GraphicsUnit.Pixel);
+					g.DrawImage(src, new Rectangle(0, 0, 80, 84), new Rectangle(j * 80, i * 84, 80, 84), GraphicsUnit.Pixel);
 					pattern.Add(temp);
 					g.Dispose();
 				}
@@ -257,7 +257,7 @@ namespace CoA_Builder {
 					}
 					temp = new Bitmap(80, 84);
 					g = Graphics.FromImage(temp);
-					g.DrawImage(src, new Rectangle(0, 0, 80, 84), new Rectangle((int)(j * 80), (int)(i * 84), 80, 84), GraphicsUnit.Pixel);
+					g.DrawImage(src, new Rectangle(0, 0, 80, 84), new Rectangle(j * 80, i * 84, 80, 84), GraphicsUnit.Pixel);
 					pattern.Add(temp);
 					g.Dispose();
 				}
@@ -275,7 +275,7 @@ namespace CoA_Builder {
 					}
 					temp = new Bitmap(80, 84);
 					g = Graphics.FromImage(temp);
-					g.DrawImage(src, new Rectangle(0, 0, 80, 84), new Rectangle((int)(j * 80), (int)(i * 84), 80, 84), GraphicsUnit.Pixel);
+					g.DrawImage(src, new Rectangle(0, 0, 80, 84), new Rectangle(j * 80, i * 84, 80, 84), GraphicsUnit.Pixel);
 					pattern.Add(temp);
 					g.Dispose();
 				}
