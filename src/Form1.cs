@@ -51,7 +51,7 @@ namespace CoA_Builder {
 			m_christianColours.Add(new byte[] { 50, 173, 192 });
 			m_christianColours.Add(new byte[] { 1, 182, 108 });
 
-			// Emblem postions
+			// Emblem positions
 			m_emblemSize.Add(new Size(80, 84));
 			m_emblemSize.Add(new Size(40, 42));
 			m_emblemSize.Add(new Size(40, 42));
@@ -76,7 +76,7 @@ namespace CoA_Builder {
 			m_emblemPosition.Add(2, points);
 			#endregion
 
-			#region PArty per Cross 
+			#region Party per Cross
 			points = new List<Point>();
 			points.Add(new Point(10, 10));
 			points.Add(new Point(39, 10));
@@ -357,7 +357,7 @@ namespace CoA_Builder {
 			// reused across every redraw.
 			graphics.Clear(Color.Empty);
 			switch (cbTemplate.SelectedIndex) {
-				case 0: // Other layers are null
+				case 0: // Other layers stay blank
 					DrawLayer(0, layer1);
 					break;
 				case 1: // Layer 2 = party_per_fess
@@ -365,13 +365,13 @@ namespace CoA_Builder {
 					DrawLayer(0, layer1);
 					DrawLayer(1, layer2);
 					break;
-				case 3: // All Layers Used - Pattern per cross
+				case 3: // All Layers Used - Party per cross
 					DrawLayer(0, layer1);
 					DrawLayer(1, layer2);
 					DrawLayer(2, layer3);
 					DrawLayer(3, layer4);
 					break;
-				case 4: // 3 Layers in use = Pattern Triangles
+				case 4: // 3 Layers in use = Party Triangle
 					DrawLayer(0, layer1);
 					DrawLayer(1, layer2);
 					DrawLayer(2, layer3);
